@@ -10,7 +10,7 @@ namespace PdfDemo
         static void Main(string[] args)
         {
 
-           iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(GetXLenth(108), GetYLenth(160)), 0, 0, 0, 0);
+           iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(GetXLength(108), GetYLength(160)), 0, 0, 0, 0);
             String foldername = "C:\\test\\";
             bool hasfolder = System.IO.Directory.Exists(foldername);
             if (!hasfolder)
@@ -22,13 +22,13 @@ namespace PdfDemo
             document.Open();
             document.NewPage();
             iTextSharp.text.pdf.PdfPTable PdfPTable = new iTextSharp.text.pdf.PdfPTable(1);
-            PdfPTable.SetWidths(new int[] { (int)GetXLenth(152) });
+            PdfPTable.SetWidths(new int[] { (int)GetXLength(152) });
             for (int i = 0; i < 3; i++)
             {
-                iTextSharp.text.pdf.PdfPCell[] pdfPCell = { new iTextSharp.text.pdf.PdfPCell() { FixedHeight = GetYLenth(2) } };
-                iTextSharp.text.pdf.PdfPCell[] pdfPCel2 = { new iTextSharp.text.pdf.PdfPCell() { FixedHeight = GetYLenth(2) } };
-                iTextSharp.text.pdf.PdfPCell[] PdfPCel3 = { new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Paragraph("Image " + i)) { FixedHeight = GetYLenth(47) } };
-                iTextSharp.text.pdf.PdfPCell[] PdfPCel5 = { new iTextSharp.text.pdf.PdfPCell() { FixedHeight = GetYLenth(5) } };
+                iTextSharp.text.pdf.PdfPCell[] pdfPCell = { new iTextSharp.text.pdf.PdfPCell() { FixedHeight = GetYLength(2) } };
+                iTextSharp.text.pdf.PdfPCell[] pdfPCel2 = { new iTextSharp.text.pdf.PdfPCell() { FixedHeight = GetYLength(2) } };
+                iTextSharp.text.pdf.PdfPCell[] PdfPCel3 = { new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Paragraph("Image " + i)) { FixedHeight = GetYLength(47) } };
+                iTextSharp.text.pdf.PdfPCell[] PdfPCel5 = { new iTextSharp.text.pdf.PdfPCell() { FixedHeight = GetYLength(5) } };
                 iTextSharp.text.pdf.PdfPRow pdfrow_0 = new iTextSharp.text.pdf.PdfPRow(pdfPCell);
                 iTextSharp.text.pdf.PdfPRow pdfrow_1 = new iTextSharp.text.pdf.PdfPRow(pdfPCel2);
                 iTextSharp.text.pdf.PdfPRow pdfrow_2 = new iTextSharp.text.pdf.PdfPRow(PdfPCel3);
@@ -44,12 +44,12 @@ namespace PdfDemo
             document.Close();
         }
 
-        private static float GetXLenth(float mm)
+        private static float GetXLength(float mm)
         {
             return (mm * 2.6485715f);
         }
 
-        private static float GetYLenth(float mm)
+        private static float GetYLength(float mm)
         {
             return (mm * 2.34286570854193f);
         }
