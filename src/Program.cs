@@ -21,8 +21,8 @@ namespace PdfDemo
             iTextSharp.text.pdf.PdfWriter.GetInstance(document, fileStream);
             document.Open();
             document.NewPage();
-            iTextSharp.text.pdf.PdfPTable PdfPTable = new iTextSharp.text.pdf.PdfPTable(1);
-            PdfPTable.SetWidths(new int[] { (int)GetXLength(152) });
+            iTextSharp.text.pdf.PdfPTable table = new iTextSharp.text.pdf.PdfPTable(1);
+            table.SetWidths(new int[] { (int)GetXLength(152) });
             for (int i = 0; i < 3; i++)
             {
                 iTextSharp.text.pdf.PdfPCell[] pdfPCell = { new iTextSharp.text.pdf.PdfPCell() { FixedHeight = GetYLength(2) } };
@@ -33,14 +33,14 @@ namespace PdfDemo
                 iTextSharp.text.pdf.PdfPRow pdfrow_1 = new iTextSharp.text.pdf.PdfPRow(pdfPCel2);
                 iTextSharp.text.pdf.PdfPRow pdfrow_2 = new iTextSharp.text.pdf.PdfPRow(PdfPCel3);
                 iTextSharp.text.pdf.PdfPRow pdfrow_3 = new iTextSharp.text.pdf.PdfPRow(PdfPCel5);
-                PdfPTable.Rows.Add(pdfrow_0);
+                table.Rows.Add(pdfrow_0);
                 if(i == 0)
-                    PdfPTable.Rows.Add(pdfrow_1);
-                PdfPTable.Rows.Add(pdfrow_2);
+                    table.Rows.Add(pdfrow_1);
+                table.Rows.Add(pdfrow_2);
                 if(i != 2)
-                    PdfPTable.Rows.Add(pdfrow_3);
+                    table.Rows.Add(pdfrow_3);
             }
-            document.Add(PdfPTable);
+            document.Add(table);
             document.Close();
         }
 
