@@ -25,20 +25,20 @@ namespace PdfDemo
             table.SetWidths(new int[] { (int)GetXLength(152) });
             for (int i = 0; i < 3; i++)
             {
-                iTextSharp.text.pdf.PdfPCell[] pdfPCell = { new iTextSharp.text.pdf.PdfPCell() { FixedHeight = GetYLength(2) } };
-                iTextSharp.text.pdf.PdfPCell[] pdfPCel2 = { new iTextSharp.text.pdf.PdfPCell() { FixedHeight = GetYLength(2) } };
-                iTextSharp.text.pdf.PdfPCell[] PdfPCel3 = { new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Paragraph("Image " + i)) { FixedHeight = GetYLength(47) } };
-                iTextSharp.text.pdf.PdfPCell[] PdfPCel5 = { new iTextSharp.text.pdf.PdfPCell() { FixedHeight = GetYLength(5) } };
-                iTextSharp.text.pdf.PdfPRow pdfrow_0 = new iTextSharp.text.pdf.PdfPRow(pdfPCell);
-                iTextSharp.text.pdf.PdfPRow pdfrow_1 = new iTextSharp.text.pdf.PdfPRow(pdfPCel2);
-                iTextSharp.text.pdf.PdfPRow pdfrow_2 = new iTextSharp.text.pdf.PdfPRow(PdfPCel3);
-                iTextSharp.text.pdf.PdfPRow pdfrow_3 = new iTextSharp.text.pdf.PdfPRow(PdfPCel5);
-                table.Rows.Add(pdfrow_0);
+                iTextSharp.text.pdf.PdfPCell[] spacerCells = { new iTextSharp.text.pdf.PdfPCell() { FixedHeight = GetYLength(2) } };
+                iTextSharp.text.pdf.PdfPCell[] firstSpacerCells = { new iTextSharp.text.pdf.PdfPCell() { FixedHeight = GetYLength(2) } };
+                iTextSharp.text.pdf.PdfPCell[] imageCells = { new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Paragraph("Image " + i)) { FixedHeight = GetYLength(47) } };
+                iTextSharp.text.pdf.PdfPCell[] gapCells = { new iTextSharp.text.pdf.PdfPCell() { FixedHeight = GetYLength(5) } };
+                iTextSharp.text.pdf.PdfPRow spacerRow = new iTextSharp.text.pdf.PdfPRow(spacerCells);
+                iTextSharp.text.pdf.PdfPRow firstSpacerRow = new iTextSharp.text.pdf.PdfPRow(firstSpacerCells);
+                iTextSharp.text.pdf.PdfPRow imageRow = new iTextSharp.text.pdf.PdfPRow(imageCells);
+                iTextSharp.text.pdf.PdfPRow gapRow = new iTextSharp.text.pdf.PdfPRow(gapCells);
+                table.Rows.Add(spacerRow);
                 if(i == 0)
-                    table.Rows.Add(pdfrow_1);
-                table.Rows.Add(pdfrow_2);
+                    table.Rows.Add(firstSpacerRow);
+                table.Rows.Add(imageRow);
                 if(i != 2)
-                    table.Rows.Add(pdfrow_3);
+                    table.Rows.Add(gapRow);
             }
             document.Add(table);
             document.Close();
