@@ -12,8 +12,7 @@ namespace PdfDemo
 
            iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(GetXLength(108), GetYLength(160)), 0, 0, 0, 0);
             String foldername = "C:\\test\\";
-            bool hasfolder = System.IO.Directory.Exists(foldername);
-            if (!hasfolder)
+            if (!System.IO.Directory.Exists(foldername))
                     System.IO.Directory.CreateDirectory(foldername);
             
             //设置生成pdf的位置和名称
